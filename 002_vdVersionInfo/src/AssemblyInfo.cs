@@ -1,0 +1,4 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion(vdVersionInfo.Constants.Standard)]
+[assembly: AssemblyInformationalVersion(vdVersionInfo.Constants.Standard + vdVersionInfo.Constants.BetaDescription)]
