@@ -307,8 +307,7 @@ namespace AldaVio.ProjectImportTool
 
                 if (ImportProgressFine != null)
                 {
-                    // This step reports the sales progress messages, not BOM ones.
-                    ImportProgressFine(null, new DALProgressEventArgs(opmaster.Count, progress, "Importing Sales Data Master"));
+                    ImportProgressFine(null, new DALProgressEventArgs(opmaster.Count, progress, "Importing BOM Master"));
                 }
                 progress++;
             }
@@ -336,7 +335,7 @@ namespace AldaVio.ProjectImportTool
 
                 if (ImportProgressFine != null)
                 {
-                    ImportProgressFine(null, new DALProgressEventArgs(opbomc.Count, progress, "Importing Sales Data Rows"));
+                    ImportProgressFine(null, new DALProgressEventArgs(opbomc.Count, progress, "Importing BOM Detail"));
                 }
                 progress++;
             }
@@ -406,7 +405,7 @@ namespace AldaVio.ProjectImportTool
                         // SOURCE. For example, "%DEST_PIN%" becomes "DESTPIN" and "%SRC_PIN%"
                         // becomes "SOURCEPIN". Names not listed here pass through unchanged.
                         string newField = opnfd.Field.Replace("%", ""); ;
-                        // This match ignores case, but the SeqOn match below is case sensitive.
+                        // This match ignores case, as the SeqOn match below does.
                         switch (newField.ToUpper())
                         {
                             case "SIGNALTYPE_PREFIX":
@@ -449,7 +448,7 @@ namespace AldaVio.ProjectImportTool
                                 if( !string.IsNullOrEmpty(opnfd.SeqOn) )
                                 {
                                     string seqon = opnfd.SeqOn.Replace("%", "");
-                                    switch(seqon)
+                                    switch(seqon.ToUpper())
                                     {
                                         case "SIGNALTYPE_PREFIX":
                                             seqon = seqon.Replace("_", "");

@@ -39,8 +39,7 @@ namespace AldaVio.ProjectImportTool
 
         /// <summary>
         /// Gives one "Name = value" line per counter, each ended by Environment.NewLine, so the
-        /// text ends with a line break. BOMMasterImported has two spaces before its equals sign, so
-        /// any reader that splits on " = " must allow for that.
+        /// text ends with a line break.
         /// </summary>
         public override string ToString()
         {
@@ -50,7 +49,7 @@ namespace AldaVio.ProjectImportTool
             Sb.AppendLine("CablesImported = " + CablesImported.ToString());
             Sb.AppendLine("ConductorsImported = " + ConductorsImported.ToString());
             Sb.AppendLine("SystemsImported = " + SystemsImported.ToString()); 
-            Sb.AppendLine("BOMMasterImported  = " + BOMMasterImported.ToString());
+            Sb.AppendLine("BOMMasterImported = " + BOMMasterImported.ToString());
             Sb.AppendLine("BOMDetailImported = " + BOMDetailImported.ToString());
             Sb.AppendLine("NamedPathsImported = " + NamedPathsImported.ToString());
             Sb.AppendLine("SalesMasterImported = " + SalesMasterImported.ToString());

@@ -23,12 +23,13 @@ namespace BackEnd.Tests
             INSERT INTO tblBOMMaster VALUES (3, 'Rack');
             INSERT INTO tblBOM VALUES (30, 3, 'Screw', 8);
             INSERT INTO tblCableNoFormatMaster VALUES (1, 'Std');
-            INSERT INTO tblCableNoFormatDetail VALUES (1, 'Std', '%SRC_PIN%', NULL, 'XXXX', 1), (2, 'Std', '%NUMBER%', '%DEST_PIN%', '999', 2);
+            INSERT INTO tblCableNoFormatDetail VALUES (1, 'Std', '%SRC_PIN%', NULL, 'XXXX', 1), (2, 'Std', '%NUMBER%', '%src_pin%', '999', 2);
             INSERT INTO tblDiscrepancyReport VALUES (1, 'Missing');
             INSERT INTO tblProjectSummary (Name, Description, Creator, User1) VALUES ('Hall', 'Big hall', 'Ann', 'u1');
             INSERT INTO tblTodo VALUES (1, 'Label racks');";
 
         private readonly List<string> gross = new List<string>();
+        private readonly List<string> fine = new List<string>();
 
         /// <summary>A revision 5 database with rows in every table is copied whole into an empty project file.</summary>
         [Fact]
@@ -43,6 +44,9 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "Starting Import", "Importing SysNames", "Importing Cables", "Importing Named Paths", "Importing Sales Data",
                 "Importing BOM", "Importing Cable Number Formats", "Importing Coductors", "Importing Discrepency Reports", "Importing Project Data",
                 "Importing To Do List", "Done" }, gross);
+            Assert.Equal(new[] { "Importing Systems", "Importing Cables", "Importing Named Paths", "Importing Sales Data Master", "Importing Sales Data Rows",
+                "Importing BOM Master", "Importing BOM Detail", "Importing Cable Number Format", "Importing Cable Number Format Details",
+                "Importing Conductor Data", "Importing Discrepency Report Data", "Importing Todo List Data", "Done" }, fine.Distinct());
 
             Systems system = Assert.Single(Load<SystemsCollection>(db).Cast<Systems>());
             Assert.Equal("AMP-12", system.Sysname);
@@ -78,7 +82,7 @@ namespace BackEnd.Tests
             CableNoFormatDetail[] details = Load<CableNoFormatDetailCollection>(db).Cast<CableNoFormatDetail>().OrderBy(d => d.Order).ToArray();
             Assert.All(details, d => Assert.Equal(format, d.FKCableFormatMaster));
             Assert.Equal(new[] { "SOURCEPIN", null, @"[a-zA-Z0-9_\-\,\&]{0,4}" }, new[] { details[0].Field, details[0].SeqOn, details[0].Format });
-            Assert.Equal(new[] { "NUMERICSEQUENCE", "DESTPIN", @"\d{1,3}" }, new[] { details[1].Field, details[1].SeqOn, details[1].Format });
+            Assert.Equal(new[] { "NUMERICSEQUENCE", "SOURCEPIN", @"\d{1,3}" }, new[] { details[1].Field, details[1].SeqOn, details[1].Format });
         }
 
         /// <summary>Revision 4, or no major revision, skips discrepancy reports and project data.</summary>
@@ -145,7 +149,7 @@ namespace BackEnd.Tests
 
             Assert.Equal(new[] { "CablesImported", "ConductorsImported", "SystemsImported", "BOMMasterImported", "BOMDetailImported", "NamedPathsImported",
                 "SalesMasterImported", "SalesDetailImported", "CablNOFormatImported", "CablNOFormatDetailImported", "DiscrepencyReportImported",
-                "ProjectDataImported", "PrefsImported", "TodoListImported" }, lines.Select(l => l.Split('=')[0].Trim()));
+                "ProjectDataImported", "PrefsImported", "TodoListImported" }, lines.Select(l => l.Split(" = ")[0]));
             Assert.Equal("CablesImported = 3", lines[0]);
             Assert.Equal("TodoListImported = 2", lines[13]);
         }
@@ -154,7 +158,9 @@ namespace BackEnd.Tests
         {
             string oldName = TestDatabase.Create("OldProject.sql", oldSql);
             DALSyncProgressHandler onGross = (sender, e) => gross.Add(e.Message);
+            DALSyncProgressHandler onFine = (sender, e) => fine.Add(e.Message);
             ImportFromOldProject.ImportProgressGross += onGross;
+            ImportFromOldProject.ImportProgressFine += onFine;
             try
             {
                 return ImportFromOldProject.ImportOld(new esConnectionElement { Name = newName }, new esConnectionElement { Name = oldName });
@@ -162,6 +168,7 @@ namespace BackEnd.Tests
             finally
             {
                 ImportFromOldProject.ImportProgressGross -= onGross;
+                ImportFromOldProject.ImportProgressFine -= onFine;
             }
         }
 
