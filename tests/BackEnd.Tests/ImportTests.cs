@@ -76,7 +76,8 @@ namespace BackEnd.Tests
             }
 
             Assert.Equal(3, Load<BOMMasterCollection>(db)[0].GetColumn("BOMID"));
-            Assert.Equal(new object[] { 30, 3 }, new[] { Load<BOMDetailCollection>(db)[0].GetColumn("BOMItemID"), Load<BOMDetailCollection>(db)[0].GetColumn("BOMID") });
+            BOMDetail detail = Load<BOMDetailCollection>(db)[0];
+            Assert.Equal(new object[] { 30, 3 }, new[] { detail.GetColumn("BOMItemID"), detail.GetColumn("BOMID") });
 
             Guid format = Load<CableNoFormatMasterCollection>(db)[0].FormatGUID.Value;
             CableNoFormatDetail[] details = Load<CableNoFormatDetailCollection>(db).Cast<CableNoFormatDetail>().OrderBy(d => d.Order).ToArray();
