@@ -54,10 +54,11 @@ namespace AldaVio.ProjectImportTool
             nprojinfos.LoadAll();
 
             // The sales rows and the project summary are written into the first project info row,
-            // so one is created when the new file has none.
+            // so one is created and saved when the new file has none.
             if (nprojinfos.Count == 0)
             {
                 nprojinfos.AddNew();
+                nprojinfos.Save();
             }
 
             // copy SysNames
@@ -246,11 +247,9 @@ namespace AldaVio.ProjectImportTool
                 opsaleRowc.LoadAll();
                 foreach (TblPPISalesRowData oprow in opsaleRowc)
                 {
-                    SalesRowData nsaleRowData = salerowc.AddNew();
-
                     // A row is linked to a master by DocNo, found by querying the masters saved
                     // just before. If DocNo matches several masters, the first one loaded wins. A
-                    // row with no matching master is left as an empty new row and is not counted.
+                    // row with no matching master is skipped and is not counted.
                     masterdata.QueryReset();
                     masterdata.Query.Where(masterdata.Query.DocNo == oprow.DocNo);
                     // Query.Load refills the masterdata collection with the query result. Nothing
@@ -258,6 +257,7 @@ namespace AldaVio.ProjectImportTool
                     // written.
                     if (masterdata.Query.Load())
                     {
+                        SalesRowData nsaleRowData = salerowc.AddNew();
                         nsaleRowData.FKMaster = masterdata[0].SalesMasterGUID;
 
                         foreach (esColumnMetadata col in oprow.es.Meta.Columns)
@@ -388,18 +388,17 @@ namespace AldaVio.ProjectImportTool
 
             foreach (TblCableNoFormatDetail opnfd in tlnfdc)
             {
-                CableNoFormatDetail nnfd = cablenoDetailc.AddNew();
-
                 // first the format
                 cableNoFormMasterc.QueryReset();
                 cableNoFormMasterc.Query.Where(cableNoFormMasterc.Query.FormatName == opnfd.CableFormat);
                 if (cableNoFormMasterc.Query.Load())
                 {
-                    nnfd.FKCableFormatMaster = cableNoFormMasterc[0].FormatGUID;
-
                     // use format field 
                     if (!string.IsNullOrEmpty(opnfd.Field))
                     {
+                        CableNoFormatDetail nnfd = cablenoDetailc.AddNew();
+                        nnfd.FKCableFormatMaster = cableNoFormMasterc[0].FormatGUID;
+
                         // Old field names are wrapped in percent signs, which are stripped first.
                         // The new names are the old ones without underscores, with SRC_ written as
                         // SOURCE. For example, "%DEST_PIN%" becomes "DESTPIN" and "%SRC_PIN%"
@@ -567,15 +566,14 @@ namespace AldaVio.ProjectImportTool
             opconk.LoadAll();
             foreach (TblCableConductors opc in opconk)
             {
-                CableConductors nc = cablecond.AddNew();
-
                 // Conductors find their new cable through the CableID that was copied into the
                 // saved cables. They store that cable's CableGUID in place of the old ID.
-                // Conductors with no matching cable are added empty and not counted.
+                // Conductors with no matching cable are skipped and not counted.
                 ncables.QueryReset();
                 ncables.Query.Where(ncables.Query.CableID == opc.CableID );
                 if (ncables.Query.Load())
                 {
+                    CableConductors nc = cablecond.AddNew();
                     foreach (esColumnMetadata col in opc.es.Meta.Columns)
                     {
                         if (col.Name == "CableID")

@@ -86,7 +86,7 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { "NUMERICSEQUENCE", "SOURCEPIN", @"\d{1,3}" }, new[] { details[1].Field, details[1].SeqOn, details[1].Format });
         }
 
-        /// <summary>Revision 4, or no major revision, skips discrepancy reports and project data.</summary>
+        /// <summary>Revision 4, or no major revision, skips discrepancy reports and project data, but saves the project info that sales point to.</summary>
         [Theory]
         [InlineData("4")]
         [InlineData("NULL")]
@@ -94,12 +94,14 @@ namespace BackEnd.Tests
         {
             string db = TestDatabase.Create("ProjectFile.sql");
             ImportReturnResults res = Import("INSERT INTO tblRevisionNo VALUES (" + revision + "); INSERT INTO tblDiscrepancyReport VALUES (1, 'Missing');"
-                + "INSERT INTO tblProjectSummary (Name) VALUES ('Hall');", db);
+                + "INSERT INTO tblProjectSummary (Name) VALUES ('Hall'); INSERT INTO tblPPISales VALUES (1, 'D1', 'P9', 'Cust');", db);
 
             Assert.Equal(0, res.DiscrepencyReportImported);
             Assert.Equal(0, res.ProjectDataImported);
             Assert.DoesNotContain("Importing Discrepency Reports", gross);
             Assert.Equal(0, Load<DiscrepancyReportCollection>(db).Count);
+            ProjectInfo info = Assert.Single(Load<ProjectInfoCollection>(db).Cast<ProjectInfo>());
+            Assert.Equal(info.ProejctInfoGUID, Load<SalesMasterDataCollection>(db)[0].ProjectID);
         }
 
         /// <summary>An old database with no sales tables imports the rest.</summary>
@@ -115,15 +117,19 @@ namespace BackEnd.Tests
             Assert.Equal(1, res.TodoListImported);
         }
 
-        /// <summary>Conductors and sales rows whose cable or master is not there are not counted.</summary>
+        /// <summary>Conductors, sales rows and format details whose cable, master, format or field is not there are neither counted nor saved.</summary>
         [Fact]
-        public void UnmatchedRowsAreNotCounted()
+        public void UnmatchedRowsAreSkipped()
         {
+            string db = TestDatabase.Create("ProjectFile.sql");
             ImportReturnResults res = Import("INSERT INTO tblRevisionNo VALUES (4); INSERT INTO tblCableConductors VALUES (1, 99, 'red');"
-                + "INSERT INTO tblPPISalesRowData VALUES (1, 'NONE', 'Cable', 2);", TestDatabase.Create("ProjectFile.sql"));
+                + "INSERT INTO tblPPISalesRowData VALUES (1, 'NONE', 'Cable', 2); INSERT INTO tblCableNoFormatMaster VALUES (1, 'Std');"
+                + "INSERT INTO tblCableNoFormatDetail VALUES (1, 'Other', '%SRC_PIN%', NULL, 'XX', 1), (2, 'Std', '', NULL, 'XX', 2);", db);
 
-            Assert.Equal(0, res.ConductorsImported);
-            Assert.Equal(0, res.SalesDetailImported);
+            Assert.Equal(new[] { 0, 0, 0 }, new[] { res.ConductorsImported, res.SalesDetailImported, res.CablNOFormatDetailImported });
+            Assert.Equal(0, Load<CableConductorsCollection>(db).Count);
+            Assert.Equal(0, Load<SalesRowDataCollection>(db).Count);
+            Assert.Equal(0, Load<CableNoFormatDetailCollection>(db).Count);
         }
 
         /// <summary>A project info row already in the new file is the one sales rows point to; an empty summary field keeps its value.</summary>
