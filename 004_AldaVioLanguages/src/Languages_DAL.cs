@@ -1,11 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-#if NETFX_CORE
 using System.Xml.Serialization;
-#else
-using System.Xml.Serialization;
-#endif
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;

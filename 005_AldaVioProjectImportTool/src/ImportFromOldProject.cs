@@ -403,7 +403,7 @@ namespace AldaVio.ProjectImportTool
                         // The new names are the old ones without underscores, with SRC_ written as
                         // SOURCE. For example, "%DEST_PIN%" becomes "DESTPIN" and "%SRC_PIN%"
                         // becomes "SOURCEPIN". Names not listed here pass through unchanged.
-                        string newField = opnfd.Field.Replace("%", ""); ;
+                        string newField = opnfd.Field.Replace("%", "");
                         // This match ignores case, as the SeqOn match below does.
                         switch (newField.ToUpper())
                         {
@@ -493,7 +493,7 @@ namespace AldaVio.ProjectImportTool
                         {
                             // A '>' in the old format marks the field as upper case, so only upper
                             // case letters are allowed in the pattern.
-                            bool contagious = opnfd.Format.Contains(">");
+                            bool upperCaseOnly = opnfd.Format.Contains(">");
                             int len = opnfd.Format.Length;
                             if (newField == "STRING")
                             {
@@ -507,7 +507,7 @@ namespace AldaVio.ProjectImportTool
                             {
                                 // Multicore data has no length limit and also allows spaces and
                                 // slashes.
-                                if (contagious)
+                                if (upperCaseOnly)
                                 {
                                     nnfd.Format = @"[0-9A-Z_\-\,\& /]*";
                                 }
@@ -518,7 +518,7 @@ namespace AldaVio.ProjectImportTool
                             }
                             else // perform all others
                             {
-                                if (contagious)
+                                if (upperCaseOnly)
                                 {
                                     nnfd.Format = @"[0-9A-Z_\-\,\&]{0," + len + "}";
                                 }
@@ -546,8 +546,6 @@ namespace AldaVio.ProjectImportTool
 
             cablenoDetailc.Save();
             res.CablNOFormatDetailImported = progress;
-
-            progress = 0;
 
             if (ImportProgressGross != null)
             {
@@ -664,8 +662,6 @@ namespace AldaVio.ProjectImportTool
             {
                 ImportProgressGross(null, new DALProgressEventArgs(grossCount, grossProgress++, "Importing To Do List"));
             }
-
-            progress = 0;
 
             progress = 0;
 
