@@ -559,10 +559,10 @@ namespace AldaVio.ProjectImportTool
 
             cablecond.es.Connection.Name = NewConnection.Name;
 
-            TblCableConductorsCollection opconk = new TblCableConductorsCollection();
-            opconk.es.Connection.Name = OldConnection.Name;
-            opconk.LoadAll();
-            foreach (TblCableConductors opc in opconk)
+            TblCableConductorsCollection opcondc = new TblCableConductorsCollection();
+            opcondc.es.Connection.Name = OldConnection.Name;
+            opcondc.LoadAll();
+            foreach (TblCableConductors opc in opcondc)
             {
                 // Conductors find their new cable through the CableID that was copied into the
                 // saved cables. They store that cable's CableGUID in place of the old ID.
@@ -586,7 +586,7 @@ namespace AldaVio.ProjectImportTool
 
                     if (ImportProgressFine != null)
                     {
-                        ImportProgressFine(null, new DALProgressEventArgs(opconk.Count, progress, "Importing Conductor Data"));
+                        ImportProgressFine(null, new DALProgressEventArgs(opcondc.Count, progress, "Importing Conductor Data"));
                     }
                     progress++;
                 }
@@ -605,7 +605,7 @@ namespace AldaVio.ProjectImportTool
 
                 progress = 0;
 
-                // copy discerpency reports
+                // copy discrepancy reports
                 DiscrepancyReportCollection discrepc = new DiscrepancyReportCollection();
                 discrepc.es.Connection.Name = NewConnection.Name;
 
