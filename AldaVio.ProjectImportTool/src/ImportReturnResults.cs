@@ -27,7 +27,7 @@ namespace AldaVio.ProjectImportTool
         /*Cable No Format Detail Data*/
         public int CablNOFormatDetailImported { get; set; }
 
-        /*Discrepency Report Detail Data*/
+        /*Discrepancy Report Detail Data*/
         public int DiscrepencyReportImported { get; set; }
 
         /*Project Master*/
